@@ -41,10 +41,9 @@ namespace RadControlsWebApp1
 
 		protected void RadAjaxManager1_AjaxRequest(object sender, AjaxRequestEventArgs e)
 		{
-			string argument = e.Argument;
 			// The Unit constructor parses the browser's string, such as "800px", and throws on
 			// text it cannot read.
-			this.RadChart1.Width = new System.Web.UI.WebControls.Unit(argument);
+			this.RadChart1.Width = new System.Web.UI.WebControls.Unit(e.Argument);
 		}
 	}
 }
